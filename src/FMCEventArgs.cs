@@ -1,0 +1,9 @@
+using UnityEngine;
+
+/// <summary>
+/// Carries no data yet.
+/// </summary>
+public class FMCEventArgs
+{
+
+}
