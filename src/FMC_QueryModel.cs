@@ -4,7 +4,7 @@ using UnityEngine;
 
 public interface IFMCQuerier
 {
-    public void VerifyData(FMCQueryRequest request);
+    public void VerifyData(FMCQueryRequest request) { }
 
     public void OnFMCDataInputQuerySuccess(FMCQueryResult result);
 }

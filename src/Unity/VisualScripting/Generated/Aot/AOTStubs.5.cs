@@ -19,7 +19,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// and JIT compilation paths needed by the project and its assemblies.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Preserve keeps this method in a stripped build even when nothing refers to it, and the

@@ -9,7 +9,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     /// before ahead-of-time compilation sees them.
     /// </summary>
     [Preserve]
-    public class AotStubs {
+    public partial class AotStubs {
 
         /// <summary>
         /// Each method name pairs a component type with an operator. The bodies are identical

@@ -13,7 +13,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// when no code calls them.
 	/// </summary>
 	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Each stub is named after a component type and one of its operators, and it carries its

@@ -14,7 +14,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// - Forces IL2CPP to compile generic methods that might only be used at runtime
     /// </summary>
     [UnityEngine.Scripting.Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Every stub in this class follows one pattern: perform the operator directly, then build

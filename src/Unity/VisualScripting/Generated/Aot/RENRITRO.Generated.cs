@@ -11,7 +11,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// references that keep the operators below alive.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Keeps the equality operator as seen through Canvas, both as a direct call and through a

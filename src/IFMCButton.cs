@@ -1,0 +1,6 @@
+/// <summary>
+/// Marks the physical keys of the FMC.
+/// </summary>
+public interface IFMCButton
+{
+}
