@@ -75,14 +75,15 @@ public class FMCThreadRelay : MonoBehaviour
     {
         if (_thread == null) return;
 
-        _enlistedThreads.Add(_thread, _finishAction);
+        // The monitor thread reads and removes entries, so both sides take the same lock.
+        lock (_enlistedThreads) _enlistedThreads.Add(_thread, _finishAction);
 
         Debug.Log("Enlisted thread " + _thread.Name +
                   " with the finishing action: " + _finishAction.ToString() + "()");
 
         // Starts a new monitor only when the old one is not running, because the monitor exits as
         // soon as the list is empty.
-        if (_monitoringThread.ThreadState != ThreadState.Running)
+        if (!_monitoringThread.IsAlive)
         {
             _monitoringThread = new Thread(MonitorEnlistedThreads);
             _monitoringThread.Start();
@@ -93,13 +94,21 @@ public class FMCThreadRelay : MonoBehaviour
     {
         // Runs at most one action per call; a null entry at the head stays there and blocks the
         // actions behind it.
-        if (_pendingActions_mainThread.Count == 0) return;
-        
-        if (_pendingActions_mainThread[0] != null)
+        Action action;
+        lock (_pendingActions_mainThread)
         {
-            _pendingActions_mainThread[0]();
-            _pendingActions_mainThread.RemoveAt(0);
-            _pendingActions_mainThread.TrimExcess();
+            if (_pendingActions_mainThread.Count == 0) return;
+            action = _pendingActions_mainThread[0];
+        }
+
+        if (action != null)
+        {
+            action();
+            lock (_pendingActions_mainThread)
+            {
+                _pendingActions_mainThread.RemoveAt(0);
+                _pendingActions_mainThread.TrimExcess();
+            }
             Debug.Log("Launched action from main thread.");
         }
     }
@@ -151,6 +160,7 @@ public class FMCThreadRelay : MonoBehaviour
             Dictionary<Thread, Action> searched = new Dictionary<Thread, Action>();
             List<KeyValuePair<Thread, Action>> tbr = new List<KeyValuePair<Thread, Action>>();
 
+            lock (_enlistedThreads)
             foreach (KeyValuePair<Thread, Action> entry in _enlistedThreads)
             {
                 searched.Add (entry.Key, entry.Value);
@@ -164,7 +174,7 @@ public class FMCThreadRelay : MonoBehaviour
                 switch (curThread.ThreadState)
                 {
                     case ThreadState.Stopped:
-                        _pendingActions_mainThread.Add(finishAction);
+                        lock (_pendingActions_mainThread) _pendingActions_mainThread.Add(finishAction);
                         tbr.Add(entry);
                         Debug.Log("Thread [" + entry.Key.Name + "] has concluded, finish action has been queued.");
                         break;
@@ -184,6 +194,7 @@ public class FMCThreadRelay : MonoBehaviour
                 }
             }
 
+            lock (_enlistedThreads)
             foreach (KeyValuePair<Thread, Action> e in tbr)
             {
                 bool found = _enlistedThreads.ContainsKey(e.Key);

@@ -150,7 +150,8 @@ namespace UnityEngine
         private static bool isLoading;
         private static readonly Dictionary<(Type, string), MethodInfo> messages = new Dictionary<(Type, string), MethodInfo>();
 
-        public static IReadOnlyList<GameObject> Objects => objects;
+        /// <summary>The live objects, in the order they were made.</summary>
+        public static IReadOnlyList<GameObject> Objects => objects.ToArray();
 
         /// <summary>Runs one frame: Start for new components, then FixedUpdate and Update, then scene loads.</summary>
         public static void Step(float deltaTime)

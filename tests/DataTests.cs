@@ -2,7 +2,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-public class DataTests
+public class DataTests : FreshSession
 {
     private const string Save = "Self Load/FMC ScriptableObjects/FMC Memory/FMCData Databases/FMC Save";
 

@@ -5,7 +5,7 @@ using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
-public class RuleTests
+public class RuleTests : FreshSession
 {
     private static FMCProcessedInformation Process(params string[] fragments)
     {
