@@ -84,13 +84,7 @@ public static class FmcScene
         // The unit's body behind the panels: the ray over them hits it rather than nothing.
         Kit.Object("MCDU Body", null, 1500, 540, 5).AddComponent<BoxCollider>().size = new Vector3(800, 1080, 1);
 
-        var descriptionCanvas = Kit.Canvas("Description");
-        var box = Kit.Object("Description Box", descriptionCanvas.transform);
-        var wrapper = Kit.Object("Wrapper", box.transform);
-        var wrapperGroup = wrapper.AddComponent<CanvasGroup>();
-        box.AddComponent<UIButtonDescription>().Set("rectT", box.transform).Set("wrapperRect", wrapper.transform)
-            .Set("descriptionCanvGroup", wrapperGroup).Set("titleTextMesh", Kit.Text("Description Title", wrapper.transform))
-            .Set("contentTextMesh", Kit.Text("Description Text", wrapper.transform));
+        Kit.DescriptionBox();
 
         var searchCanvas = Kit.Canvas("Airport Search");
         searchCanvas.gameObject.AddComponent<UICanvas>().Set("keybind", KeyCode.F3);

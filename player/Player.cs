@@ -23,12 +23,14 @@ public class Player
 
     static Player()
     {
+        SceneManager.Register("Intro", MenuScenes.Intro);
+        SceneManager.Register("Main Menu", MenuScenes.MainMenu);
         SceneManager.Register("FMC", FmcScene.Build);
     }
 
     public Player(bool paced = true) { this.paced = paced; }
 
-    public static string FirstScene => "FMC";
+    public static string FirstScene => "Intro";
 
     public void Load(string scene) => SceneManager.LoadNow(scene);
 
@@ -40,7 +42,10 @@ public class Player
             int wait = (int)((nextFrame - clock.Elapsed.TotalSeconds) * 1000);
             if (wait > 0) Thread.Sleep(wait);
         }
+        string scene = SceneManager.activeSceneName;
         Engine.Step(FrameTime);
+        // A scene loaded at the end of the frame runs its first frame before it shows, as in Unity.
+        if (scene != SceneManager.activeSceneName) Frame();
     }
 
     /// <summary>Runs one command, then a frame, and returns the screen.</summary>

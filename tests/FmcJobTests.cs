@@ -300,6 +300,10 @@ public class FmcJobTests : FreshSession
         Assert.Contains("[Pause] Submit Text: Yes", screen);
         GameManager.instance.PromptExitOrClose(new ExitPromptArgs("Main Menu"));
         Assert.DoesNotContain("[Pause]", player.Run("wait 0.1"));
+
+        player.Run("key Escape");
+        Assert.Contains("[Splash] Press Any Key: Press any key", player.Run("click Submit"));
+        Assert.Equal("Main Menu", UnityEngine.SceneManagement.SceneManager.activeSceneName);
     }
 
     [Fact]
