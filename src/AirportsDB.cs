@@ -271,6 +271,8 @@ public class AirportsDB : MonoBehaviour, IFMCQuerier
                 THREADFLAG_AirportSearchingFinished = false; // Enable flag as busy
                 bool queryFinished = false;
                 List<AirportJSON> queryResults = new List<AirportJSON>();
+                // Each typed code keeps its own slot, so the results come in the order typed.
+                AirportJSON[] typedOrder = new AirportJSON[_strings.Length];
                 // CACHE HISTORY
                 List<AirportJSON> SearchHistory = _airportsSearchHistory;
                 // WORLD
@@ -291,6 +293,7 @@ public class AirportsDB : MonoBehaviour, IFMCQuerier
                     string currentAPICAO = airports[ap].ident;
                     for (int i = 0; i <= _strings.Length - 1; i++)
                     {
+                        if (typedOrder[i] != null) continue;
                         // A cheap first-letter check filters out most entries before the full
                         // comparison; this indexing needs non-empty idents and query strings.
                         if (currentAPICAO[0] != _strings[i][0]) continue;
@@ -304,6 +307,7 @@ public class AirportsDB : MonoBehaviour, IFMCQuerier
                         {
                             skipped = airports[ap];
                             // DISCOVERED.
+                            typedOrder[i] = airports[ap];
                             queryResults.Add(airports[ap]);
                             _airportsSearchHistory.Add(airports[ap]);
                             OnSearchedAirportFound?.Invoke(airports[ap]);
@@ -317,7 +321,7 @@ public class AirportsDB : MonoBehaviour, IFMCQuerier
                                 // DONE.
                                 queryFinished = true;
                                 Debug.Log(string.Format("Fetch complete for {0} airports.", _strings.Length));
-                                _lastQueriedAirports = queryResults.ToArray();
+                                _lastQueriedAirports = typedOrder;
                                 _AnnounceSearchSuccessful(request);
                             }
                         }

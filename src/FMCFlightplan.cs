@@ -64,8 +64,9 @@ public class FMCFlightplan : MonoBehaviour, IFMCQuerier
     {
         FMCLRButton.FmcFunc chan = result._requestForThisResult.settings.channel;
         FMCQuerySettings.QueryType queryType = result._requestForThisResult.settings._queryType;
+        // Only input queries are entries; a verification, such as an airport search, changes nothing.
         if (chan == FMCLRButton.FmcFunc.Set_Departure_Arrival)
-            if (queryType == FMCQuerySettings.QueryType.Airport)
+            if (queryType == FMCQuerySettings.QueryType.Airport && result._requestForThisResult.settings.queryMode == FMCQuerySettings.QueryMode.Input)
             {
                 // Expects departure at index 0 and arrival at index 1; fewer than two results make
                 // the access throw.

@@ -24,7 +24,15 @@ public class GlobalFlightData : MonoBehaviour
 	
     public void UpdateFPSheetUI() => FPSheetUIText.text = GetFlightPlanSheetString();
 	/// <summary>
-	/// Always empty here, so UpdateFPSheetUI clears the sheet text.
+	/// The flight plan held here, one line each.
 	/// </summary>
-	public string GetFlightPlanSheetString () => "";
+	public string GetFlightPlanSheetString () => string.Join("\n",
+		"FLT NBR: " + _flightplanProfile._flightNumber,
+		"AIRCRAFT: " + _flightplanProfile._aircraftProf._aircraftName,
+		"FROM: " + _flightplanProfile._departureAirport,
+		"TO: " + _flightplanProfile._arrivalAirport,
+		"ALTN: " + _flightplanProfile._alternateAirport,
+		"RWY: " + _flightplanProfile._departureRunway,
+		"COST INDEX: " + _COST_INDEX,
+		"FOB: " + _FOB);
 }

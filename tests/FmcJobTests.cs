@@ -218,6 +218,13 @@ public class FmcJobTests : FreshSession
         Assert.Equal("NOT IN DATABASE.", Scratchpad);
         Assert.Equal("OEJN", plan._departureAirport);
         Assert.Equal("OEJN/OERK", Line(Side.R1));
+        player.Run("click CLR");
+
+        Enter("OEJN/OERK/OEDF", "R1");
+        Assert.Equal(("OEJN", "OERK", "OEDF"), (plan._departureAirport, plan._arrivalAirport, plan._alternateAirport));
+        Enter("OERK/OEJN", "R1");
+        Assert.Equal(("OERK", "OEJN"), (plan._departureAirport, plan._arrivalAirport));
+        Assert.Equal("OERK/OEJN", Line(Side.R1));
     }
 
     [Fact]
@@ -275,6 +282,7 @@ public class FmcJobTests : FreshSession
     {
         PoweredUp();
         var panel = (RectTransform)Player.Find("Airport Page").transform;
+        player.Run("click INIT");
         player.Run("set Search Field OEDF");
         string screen = player.Run("click Search");
         Assert.Contains("[Airport Search] Airport Name: King Fahd International Airport \t [OEDF/DMM]", screen.Replace("	", "\t"));
@@ -283,6 +291,23 @@ public class FmcJobTests : FreshSession
         float y = panel.anchoredPosition.y;
         player.Run("wait 0.2");
         Assert.True(panel.anchoredPosition.y > y && y > 0);
+
+        Assert.Equal("----", GlobalFlightData.Instance._flightplanProfile._departureAirport);
+        Assert.Equal("____/____", Line(Side.R1));
+    }
+
+    [Fact]
+    public void TheSheetButtonWritesTheFlightPlanIntoTheSheet()
+    {
+        PoweredUp();
+        player.Run("click INIT");
+        Enter("SVA123", "L3");
+        Enter("OEJN/OERK", "R1");
+        Enter("80", "L5");
+        player.Run("click F-PLN");
+        Enter("34R", "L1");
+        Assert.Contains("[Flight Plan Sheet] Sheet: FLT NBR: SVA123 | AIRCRAFT: Airbus A320-200 | FROM: OEJN | TO: OERK | ALTN: ---- | RWY: 34R | COST INDEX: 80 | FOB: 10",
+            player.Run("click FLIGHT PLAN"));
     }
 
     [Fact]
