@@ -129,7 +129,7 @@ public class Player
     public static string Screen()
     {
         var lines = new List<string>();
-        foreach (var root in Engine.Objects.Where(g => g.transform.parent == null).ToArray()) Print(root.transform, lines);
+        foreach (var root in Engine.Objects.Where(g => g.transform.parent == null)) Print(root.transform, lines);
         return string.Join(Environment.NewLine, lines);
     }
 

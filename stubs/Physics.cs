@@ -42,7 +42,7 @@ namespace UnityEngine
         public static bool Raycast(Ray ray, out RaycastHit hit, float maxDistance, int layerMask)
         {
             hit = default;
-            foreach (var box in Engine.Objects.ToArray().SelectMany(g => g.GetComponents<BoxCollider>()))
+            foreach (var box in Engine.Objects.SelectMany(g => g.GetComponents<BoxCollider>()))
             {
                 if (!box.enabled || !box.gameObject.activeInHierarchy || (layerMask & (1 << box.gameObject.layer)) == 0) continue;
                 float? t = Enter(ray, box.transform.position + box.center, box.size * 0.5f);

@@ -64,7 +64,14 @@ namespace UnityEngine
             return value.ToObject(type);
         }
 
-        private static Type FindType(string name) =>
-            AppDomain.CurrentDomain.GetAssemblies().SelectMany(a => a.GetTypes()).First(t => t.Name == name || t.FullName == name);
+        private static readonly Dictionary<string, Type> types = new Dictionary<string, Type>();
+
+        /// <summary>Looked up once per class name: the loaded assemblies are scanned on the first asset of a class.</summary>
+        private static Type FindType(string name)
+        {
+            if (!types.TryGetValue(name, out var type))
+                types[name] = type = AppDomain.CurrentDomain.GetAssemblies().SelectMany(a => a.GetTypes()).First(t => t.Name == name || t.FullName == name);
+            return type;
+        }
     }
 }

@@ -31,9 +31,7 @@ public class DataTests : FreshSession
     {
         Engine.Build(() =>
         {
-            var renderer = new GameObject("Screen").AddComponent<FMCScreenRenderer>();
-            typeof(FMCScreenRenderer).GetField("keypadText", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                .SetValue(renderer, new GameObject("Scratchpad").AddComponent<TMPro.TextMeshProUGUI>());
+            new GameObject("Screen").AddComponent<FMCScreenRenderer>().Set("keypadText", new GameObject("Scratchpad").AddComponent<TMPro.TextMeshProUGUI>());
             new GameObject("Regex").AddComponent<FMCRegex>();
         });
         Assert.True(FMCRegex.instance.CheckValidRead("OEJN/OERK", FMCLRButton.FmcFunc.Set_Departure_Arrival));
