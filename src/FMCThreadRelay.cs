@@ -19,6 +19,11 @@ public class FMCThreadRelay : MonoBehaviour
     private static bool THREADFLAG_FREQ_CACHING_COMPLETE = false;
     private static Dictionary<Thread, Action> _enlistedThreads = new Dictionary<Thread, Action>();
     private static Thread _monitoringThread = null;
+    /// <summary>
+    /// Set when a monitor starts and cleared when it leaves, both under the lock of
+    /// _enlistedThreads, so at most one monitor runs and none leaves an entry behind.
+    /// </summary>
+    private static bool _monitoring = false;
     private static bool _Debug = false;
     private static string _cleanedThreadName = "";
     /// <summary>
@@ -76,18 +81,26 @@ public class FMCThreadRelay : MonoBehaviour
         if (_thread == null) return;
 
         // The monitor thread reads and removes entries, so both sides take the same lock.
-        lock (_enlistedThreads) _enlistedThreads.Add(_thread, _finishAction);
+        lock (_enlistedThreads)
+        {
+            _enlistedThreads.Add(_thread, _finishAction);
+            StartMonitorIfIdle();
+        }
 
         Debug.Log("Enlisted thread " + _thread.Name +
                   " with the finishing action: " + _finishAction.ToString() + "()");
+    }
 
-        // Starts a new monitor only when the old one is not running, because the monitor exits as
-        // soon as the list is empty.
-        if (!_monitoringThread.IsAlive)
-        {
-            _monitoringThread = new Thread(MonitorEnlistedThreads);
-            _monitoringThread.Start();
-        }
+    /// <summary>
+    /// Called under the lock. Starts a new monitor only when none is running, because the monitor
+    /// exits as soon as it finds the list empty.
+    /// </summary>
+    private static void StartMonitorIfIdle()
+    {
+        if (_monitoring) return;
+        _monitoring = true;
+        _monitoringThread = new Thread(MonitorEnlistedThreads);
+        _monitoringThread.Start();
     }
 
     private static void LaunchFinishedActionsIfAny()
@@ -119,8 +132,7 @@ public class FMCThreadRelay : MonoBehaviour
         
         // With nothing enlisted yet, this monitor ends at once; later enlistments start a fresh
         // one.
-        _monitoringThread = new Thread(MonitorEnlistedThreads);
-        _monitoringThread.Start();
+        lock (_enlistedThreads) StartMonitorIfIdle();
     }
 
     private void Start()
@@ -154,16 +166,24 @@ public class FMCThreadRelay : MonoBehaviour
         Debug.Log("Started monitor thread...");
         
         // Loops with no wait between passes while any thread is enlisted.
-        while (_enlistedThreads.Count > 0)
+        while (true)
         {
             // Works on a copy so entries can be removed from the real dictionary after the scan.
             Dictionary<Thread, Action> searched = new Dictionary<Thread, Action>();
             List<KeyValuePair<Thread, Action>> tbr = new List<KeyValuePair<Thread, Action>>();
 
             lock (_enlistedThreads)
-            foreach (KeyValuePair<Thread, Action> entry in _enlistedThreads)
             {
-                searched.Add (entry.Key, entry.Value);
+                if (_enlistedThreads.Count == 0)
+                {
+                    _monitoring = false;
+                    break;
+                }
+
+                foreach (KeyValuePair<Thread, Action> entry in _enlistedThreads)
+                {
+                    searched.Add (entry.Key, entry.Value);
+                }
             }
 
             foreach (KeyValuePair<Thread, Action> entry in searched)
