@@ -85,14 +85,18 @@ public class Player
                 }
                 return Screen();
             case "set":
-                // The name is the longest run of leading words that names an object; the rest is the text.
+                // The name is the longest run of leading words that names an object; the rest, maybe nothing, is the text.
                 string[] words = arg.Split(' ');
-                int n = words.Length - 1;
+                int n = words.Length;
                 while (n > 1 && !Engine.Objects.Any(g => g.name == string.Join(" ", words.Take(n)) && g.activeInHierarchy)) n--;
-                Find(string.Join(" ", words.Take(n))).GetComponent<TextMeshProUGUI>().text = string.Join(" ", words.Skip(n));
+                string name = string.Join(" ", words.Take(n));
+                var field = Find(name).GetComponent<TextMeshProUGUI>() ?? throw new ArgumentException("No text in " + name);
+                field.text = string.Join(" ", words.Skip(n));
                 break;
             case "wait":
-                for (int f = (int)Math.Round(float.Parse(arg, System.Globalization.CultureInfo.InvariantCulture) / FrameTime); f > 1; f--) Frame();
+                if (!float.TryParse(arg, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out float seconds))
+                    throw new ArgumentException("Not a number of seconds: " + arg);
+                for (int f = (int)Math.Round(seconds / FrameTime); f > 1; f--) Frame();
                 break;
             default:
                 throw new ArgumentException("Unknown command: " + verb);

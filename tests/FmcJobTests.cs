@@ -294,6 +294,9 @@ public class FmcJobTests : FreshSession
 
         Assert.Equal("----", GlobalFlightData.Instance._flightplanProfile._departureAirport);
         Assert.Equal("____/____", Line(Side.R1));
+
+        string emptied = player.Run("set Search Field");
+        Assert.Equal(emptied, player.Run("click Search"));
     }
 
     [Fact]
