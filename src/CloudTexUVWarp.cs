@@ -25,7 +25,9 @@ public class CloudTexUVWarp : MonoBehaviour
     {
         cloudImage = GetComponent<Image>();
         uvRect = cloudImage.sprite.rect;
-        _material = cloudImage.material;
+        // An image without a material of its own returns the shared default UI material, so the
+        // offset is written to a copy that only this image uses.
+        _material = cloudImage.material = new Material(cloudImage.material);
     }
 
     private void Update()

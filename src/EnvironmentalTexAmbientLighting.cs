@@ -77,9 +77,9 @@ public class EnvironmentalTexAmbientLighting : MonoBehaviour
         c.a = 1;
         float reverse = 1f - (diff > 0f ? diff : 0f);
 
-        // A diff of zero or less clamps to 0, so t stays at lerpRate. Lerp clamps t to 0..1, so a
-        // lerpRate of 1 or more holds the night colour until diff times deltaTime pulls it down.
-        Color lerped = Color.Lerp(GetColor("day"), GetColor("night"), lerpRate * 1f - Mathf.Clamp01(diff) * Time.deltaTime);
+        // A diff of 1 gives the day colour and a diff of zero or less the night colour (times
+        // lerpRate, which Lerp clamps to 0..1).
+        Color lerped = Color.Lerp(GetColor("day"), GetColor("night"), lerpRate * (1f - Mathf.Clamp01(diff)));
 
         SetAmbientColor(lerped);
     }

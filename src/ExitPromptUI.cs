@@ -91,12 +91,12 @@ public class ExitPromptUI : MonoBehaviour
     }
 
     /// <summary>
-    /// Every toggle overwrites texts and targets, even the call that hides the prompt; the args
-    /// mode is not copied, so _mode keeps its inspector value.
+    /// Every toggle overwrites texts, mode and targets, even the call that hides the prompt.
     /// </summary>
     private void ToggleUI(ExitPromptArgs args)
     {
         // Texts
+        _mode = args.mode;
         _title = args._title;
         _description = args._description;
         _target = args._targetBehaviour;

@@ -17,7 +17,8 @@ public class FMCBrightnessButton : FMCButton
 
     private void Update()
     {
-        if (Input.GetKeyDown(KeyCode.M))
+        // Only the add button hears M, so one press steps the brightness once.
+        if (brightnessMode == BrightnessMode.Add && Input.GetKeyDown(KeyCode.M))
         {
             IncrementBrightness();
         }

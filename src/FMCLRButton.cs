@@ -8,8 +8,7 @@ using UnityEngine;
 public class FMCLRButton : UIButton, IFMCFunctional, IFMCButton
 {
     /// <summary>
-    /// Every button adds itself in Awake and is never removed, so the list keeps destroyed buttons
-    /// after a scene reload.
+    /// Every button adds itself in Awake and removes itself when destroyed.
     /// </summary>
     public static List<FMCLRButton> FMC_LR_Buttons = new List<FMCLRButton>();
 
@@ -46,6 +45,12 @@ public class FMCLRButton : UIButton, IFMCFunctional, IFMCButton
         SetButtonDescription("A button for inserting or highlighting elements on the FMC screen.");
 
         FMC_LR_Buttons.Add(this);
+    }
+
+    protected override void OnDestroy()
+    {
+        base.OnDestroy();
+        FMC_LR_Buttons.Remove(this);
     }
 
     public override void PerformClick()

@@ -28,15 +28,13 @@ public class FMCNextPrevButton : FMCButton
             FMCPage subPage = FMCController.Instance.GetCurrentPage().GetSubPage();
             FMCPage prevPage = FMCController.Instance.GetCurrentPage().GetPrevPage();
 
-            // Next falls back to the previous page when there is no subpage, so at the end of a
-            // chain Next moves back.
-            FMCPage btnSubpage = flipDir == FlipDir.Next && subPage != null ? subPage : prevPage;
+            // At the end of a chain Next has no page to load, and the page number stays.
+            FMCPage btnSubpage = flipDir == FlipDir.Next ? subPage : prevPage;
+            if (btnSubpage == null) return;
 
             switch (flipDir)
             {
                 case FlipDir.Next:
-                    // The page number changes even when no page gets loaded, so the shown number
-                    // can drift from the actual page.
                     FMCScreenRenderer.IncrementPageNumber();
                     break;
                 case FlipDir.Prev:

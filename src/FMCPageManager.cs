@@ -67,6 +67,8 @@ public class FMCPageManager : MonoBehaviour
     [System.Obsolete("NEEDS REVIEW TO MAKE SURE IT WORKS WITH RECENT UPDATES.")]
     private void ResetFMC(bool resetFMCOnStart)
     {
+        if (!resetFMCOnStart) return;
+
         // Resets the page count to one without calling SetPageNumber, so the counter text is not
         // updated here.
         FMCScreenRenderer.Instance.maxNumberOfPagesInPage = 1;

@@ -268,11 +268,11 @@ public class UIChecklistEffect : MonoBehaviour
         // The x argument is ignored; the autoRead field decides.
         if (Time.time >= nextItemReadTime && autoRead)
         {
-            // Once items run out with autoClose set, reading stops, yet ticking continues every
-            // interval, driving itemsRemaining further negative and raising Complete each time.
-            if (itemsRemaining <= 0 && autoClose)
+            // Once items run out ticking stops, and with autoClose set reading stops too.
+            if (itemsRemaining <= 0)
             {
-                isReadingCL = false;
+                if (autoClose) isReadingCL = false;
+                return;
             }
 
             TickNextItem();

@@ -7,10 +7,16 @@ public class UIMenuButtonsManager : MonoBehaviour
 
     [SerializeField] private Canvas canvas;
 
-    void Start()
+    // Set in Awake, so the splash screen's Start finds the instance and its canvas whichever
+    // Start runs first.
+    private void Awake()
     {
         Instance = this;
         canvas = GetComponent<Canvas>();
+    }
+
+    void Start()
+    {
         // Subscribed in Start, so checklist events raised during other objects' Awake are not
         // seen.
         UIChecklistEffect.OnChecklistStateChange += UIChecklistEffectListener;

@@ -64,9 +64,9 @@ public class UIPilotCursor : UIFollowMouse
         position.y = Mathf.Clamp(position.y, _minPos_screen.y, _maxPos_screen.y);
         _rectT.anchoredPosition = position;
         
-        // Shows the system cursor only while the mouse is out of bounds, so one of the two cursors
-        // is always visible.
-        Cursor.visible = IsOffGrid;
+        // Shows the system cursor while the mouse is out of bounds, or always when it is not
+        // disabled, so one of the two cursors is always visible.
+        Cursor.visible = IsOffGrid || !disableSystemCursor;
     }
 
     protected virtual void OffGridAlphaUpdate()

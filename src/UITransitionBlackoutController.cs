@@ -75,9 +75,9 @@ public class UITransitionBlackoutController : MonoBehaviour
 
         CheckTransitionFinished();
 
-        // Held F1 refires every frame while held, swapping back to the previous history entry; it
-        // needs at least two entries.
-        if (Input.GetKey(KeyCode.F1))
+        // F1 fires once per press, swapping back to the previous history entry; it needs at least
+        // two entries.
+        if (Input.GetKeyDown(KeyCode.F1))
         {
             SetTargetCanvas(canvasHistory[canvasHistory.Count - 1], canvasHistory[canvasHistory.Count - 2]);
             targetMode = TransitionMode.SwitchOn;

@@ -28,6 +28,8 @@ namespace UnityEngine
     public class Material : Object
     {
         private readonly Dictionary<string, Vector2> offsets = new Dictionary<string, Vector2>();
+        public Material() { }
+        public Material(Material source) { name = source.name; offsets = new Dictionary<string, Vector2>(source.offsets); }
         public void SetTextureOffset(string name, Vector2 value) => offsets[name] = value;
         public Vector2 GetTextureOffset(string name) => offsets.TryGetValue(name, out var v) ? v : Vector2.zero;
     }
@@ -50,12 +52,13 @@ namespace UnityEngine.UI
 {
     public class Image : MonoBehaviour
     {
+        private static readonly Material defaultMaterial = new Material { name = "Default UI Material" };
         private Material _material;
         public Sprite sprite { get; set; }
         public Color color { get; set; } = Color.white;
         public float fillAmount { get; set; } = 1f;
-        /// <summary>Without a material of its own, an image has its default one, as in Unity.</summary>
-        public Material material { get => _material ??= new Material { name = "Default UI Material" }; set => _material = value; }
+        /// <summary>Without a material of its own, an image has the default one that all such images share, as in Unity.</summary>
+        public Material material { get => _material ?? defaultMaterial; set => _material = value; }
     }
 
     public class Button : MonoBehaviour

@@ -94,6 +94,9 @@ public class FmcJobTests : FreshSession
         Assert.Contains("Title:  INIT B", screen);
         Assert.Contains("Page Counter: 2/2", screen);
         Assert.Contains("BLOCK  |  __._", screen);
+        screen = player.Run("click NEXT PAGE");
+        Assert.Contains("Title:  INIT B", screen);
+        Assert.Contains("Page Counter: 2/2", screen);
         screen = player.Run("click PREV PAGE");
         Assert.Contains("Title:  INIT A", screen);
         Assert.Contains("Page Counter: 1/2", screen);
@@ -320,6 +323,11 @@ public class FmcJobTests : FreshSession
         Assert.DoesNotContain("[Pause]", Player.Screen());
         Assert.Contains("[Pause] Prompt Title: Pause", player.Run("key Escape"));
         Assert.DoesNotContain("[Pause]", player.Run("click Cancel"));
+        var sheet = Player.Find("Flight Plan Sheet").GetComponent<Canvas>();
+        GameManager.instance.PromptExitOrClose(new ExitPromptArgs(sheet));
+        player.Run("click Submit");
+        Assert.False(sheet.enabled);
+        player.Run("click Cancel");
 
         GameManager.instance.PromptExitOrClose(new ExitPromptArgs("Main Menu") { _title = "Quit", _description = "Leave?", _submitButtonText = "Yes" });
         string screen = player.Run("wait 0.1");

@@ -66,11 +66,11 @@ public class MenuJobTests : FreshSession
         Assert.Contains(UIChecklistEffect.ChecklistUpdateMode.Complete, read);
 
         var crossed = Get<RectMask2D>("Checklist Items");
-        Assert.Equal(0f, crossed.padding.y);
-        player.Run("key UpArrow");
         Assert.Equal(11f, crossed.padding.y);
+        player.Run("key UpArrow");
+        Assert.Equal(22f, crossed.padding.y);
         player.Run("key DownArrow");
-        Assert.Equal(0f, crossed.padding.y);
+        Assert.Equal(11f, crossed.padding.y);
     }
 
     [Fact]
@@ -139,12 +139,16 @@ public class MenuJobTests : FreshSession
         Assert.NotEqual(sunAngles.x, sun.eulerAngles.x);
         Assert.NotEqual(Color.white.r, sky.color.r);
         Assert.True(cloud.GetTextureOffset("_MainTex").x > cloudOffset);
+        Assert.Equal(Vector2.zero, sky.material.GetTextureOffset("_MainTex"));
         Assert.Equal((radarAngle + 31 * 90f / 60f) % 360f, radar.eulerAngles.z, 0);
         Assert.NotEqual(Vector2.zero, cockpit.anchoredPosition);
 
         var panel = (RectTransform)Player.Find("Cabin Panel 1").transform;
         Assert.Equal(-(200f - 960f) / 2160f * 50f, panel.anchoredPosition.x, 2);
         Assert.NotEqual(0f, panel.eulerAngles.y);
+        sun.eulerAngles = new Vector3(90, 0, 0);
+        player.Run("wait 0.02");
+        Assert.True(sky.color.r > 0.95f);
 
         var cursor = Player.Find("Pilot Cursor");
         Assert.Equal(new Vector2(200, 300), ((RectTransform)cursor.transform).anchoredPosition);
