@@ -109,7 +109,10 @@ public class AirportsDB : MonoBehaviour, IFMCQuerier
     {
         // The JSON is parsed once as a whole document before being mapped to the wrapper type for
         // the matching folder.
-        JObject jObj = JObject.Parse(ReadFMCDataJson(jsonRootFolderName, jsonFileName));
+        string json = ReadFMCDataJson(jsonRootFolderName, jsonFileName);
+        // A file that could not be read was logged by the reader and leaves the cache empty.
+        if (json == null) return;
+        JObject jObj = JObject.Parse(json);
 
         // The folder name doubles as the selector of which cache to fill, so the airports and
         // runways folder names must differ.
@@ -373,30 +376,19 @@ public class AirportsDB : MonoBehaviour, IFMCQuerier
                         string qString = _strings[i];
                         if (currentQueriedRWY == qString)
                         {
-                            // DISCOVERED
-                            queriedRunways.Add(runways[r]);
-                            _RWYSearchHistory.Add(runways[r]);
-
                             // Based on channel, fetch for RWY Dep or RWY Arr..
                             switch (request.settings.channel)
                             {
                                 case FMCLRButton.FmcFunc.Set_Runway:
 
                                     // Validate that found RWY is for inputted departure.
-                                    if (runways[r].airport_ident == fpProfile._departureAirport)
-                                    {
-                                        OnFMCQuerySuccess?.Invoke(new FMCQueryResult(request,
-                                            FMCQueryResult.FMCQueryResultEnum.Success, queriedRunways.ToArray()));
-                                        Debug.Log("Found " + qString + " for " + fpProfile._departureAirport + " in world runways.");
-                                        _queryFinished = true;
-                                    }
-                                    else continue;
+                                    if (runways[r].airport_ident != fpProfile._departureAirport) continue;
                                     //query not finished yet, search for this RWY qString under next airport!
-                                    
 
                                     break;
                                 case FMCLRButton.FmcFunc.Set_ArrivalRunway:
 
+                                    if (runways[r].airport_ident != fpProfile._arrivalAirport) continue;
                                     break;
                                 case FMCLRButton.FmcFunc.Set_Alternate_DepRWY:
 
@@ -406,9 +398,11 @@ public class AirportsDB : MonoBehaviour, IFMCQuerier
                                     break;
                             }
 
-                            // For the other channels any airport's runway with a matching name is
-                            // accepted; after a departure match this block runs too, so success is
-                            // raised twice.
+                            // DISCOVERED: only a runway of the channel's airport gets here; the
+                            // alternate channels accept any airport's runway with a matching name.
+                            queriedRunways.Add(runways[r]);
+                            _RWYSearchHistory.Add(runways[r]);
+
                             OnFMCQuerySuccess?.Invoke(new FMCQueryResult(request,
                                 FMCQueryResult.FMCQueryResultEnum.Success, queriedRunways.ToArray()));
                             Debug.Log("Found " + qString + " for " + fpProfile._departureAirport + " in world runways.");
@@ -452,7 +446,7 @@ public class AirportsDB : MonoBehaviour, IFMCQuerier
     {
         if (string.IsNullOrEmpty(input)) return input;
 
-        return input.Trim().Replace("\u200B", ""); // U+200B is a zero-width space
+        return input.Replace("\u200B", "").Trim(); // U+200B is a zero-width space
     }
 
     /// <summary>

@@ -122,7 +122,8 @@ public class FMCDualValidation : MonoBehaviour, IFMCDataValidator
         {
             ResetDualInputsCache();
         }
-        if (awaitedInputs[awaitedInputIndex] == null)
+        // With a single slot, or the index on the last one, there is no next slot to fill.
+        if (string.IsNullOrEmpty(awaitedInputs[awaitedInputIndex]) || awaitedInputIndex + 1 >= awaitedInputs.Length)
         {
             awaitedInputs[awaitedInputIndex] = x;
         }
@@ -132,13 +133,13 @@ public class FMCDualValidation : MonoBehaviour, IFMCDataValidator
 
     private bool DualInputsFilled()
     {
-        return awaitedInputs[awaitedInputIndex] != null && awaitedInputs[1] != null;
+        return !string.IsNullOrEmpty(awaitedInputs[awaitedInputIndex]) && !string.IsNullOrEmpty(awaitedInputs[awaitedInputs.Length - 1]);
     }
 
     private void ResetDualInputsCache()
     {
         awaitedInputs[awaitedInputIndex] = null;
-        awaitedInputs[awaitedInputIndex + 1] = null;
+        if (awaitedInputIndex + 1 < awaitedInputs.Length) awaitedInputs[awaitedInputIndex + 1] = null;
     }
 
     public FMCProcessedInformation GetLastSubmissionPendingProcess()
@@ -261,9 +262,8 @@ public class FMCDualValidation : MonoBehaviour, IFMCDataValidator
                     {
                         awaitedInputIndex = 0;
                     }
-                    // Earlier validation resets set slots to null, so this test marks the last
-                    // slot filled only after such a reset has run.
-                    if (awaitedInputs[maxInputCount - 1] != null)
+                    // Slots start as empty strings and are reset to null, so either means unfilled.
+                    if (!string.IsNullOrEmpty(awaitedInputs[maxInputCount - 1]))
                     {
                         string cachedInput = string.Format(
                             "Input cache full ({0}).", awaitedInputs.Length);

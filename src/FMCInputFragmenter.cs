@@ -37,7 +37,7 @@ public class FMCInputFragmenter
         // one methods validation. Doing it this way lets us bypass the need for stacked
         // validations, and omits both a need for a precursor first-pass validation, and
         // likewise a second-pass validation.
-        for (int i = 0; i < FMCRegex.GetSeparationExpressionsTable.Length - 1; i++)
+        for (int i = 0; i < FMCRegex.GetSeparationExpressionsTable.Length; i++)
         {
             var matches =
                 Regex.Matches(uiInputString, FMCRegex.GetSeparationExpressionsTable[i].regex);

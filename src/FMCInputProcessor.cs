@@ -88,9 +88,8 @@ public class FMCInputProcessor : MonoBehaviour
 
         Debug.Log(System.DateTime.Now.ToString() + " process finished.");
 
-        // The 6 covers enum values 0 to 5 (None to Runway); fragments typed as NavAid (6) are
-        // never grouped.
-        for (int i = 0; i < 6; i++)
+        // The 7 covers enum values 0 to 6 (None to NavAid).
+        for (int i = 0; i < 7; i++)
         {
             // Create new groups for other determined data types:
             FMCProcessedinputGroup g = new FMCProcessedinputGroup();

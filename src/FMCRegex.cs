@@ -54,8 +54,8 @@ public class FMCRegex : MonoBehaviour
     {
         var regEx = GetChannelRegex(_channel); ;
         // Match is not anchored, so a pattern without ^ and $ passes any input that contains a
-        // match. If the channel has no pattern, regEx is null.
-        bool v = Regex.Match(test, regEx).Success;
+        // match. A channel with no pattern fails the read.
+        bool v = regEx != null && Regex.Match(test, regEx).Success;
         return v;
     }
     private void Awake()

@@ -96,8 +96,8 @@ public sealed class FMCQuerySettings
     }
 
     /// <summary>
-    /// The channel picks the runway branch; Set_Runway is the only one that checks the departure
-    /// airport.
+    /// The channel picks the runway branch; Set_Runway checks the departure airport and
+    /// Set_ArrivalRunway the arrival airport.
     /// </summary>
     public static FMCQuerySettings GetDepRunwayVerifySettings(
         FMCLRButton.FmcFunc defaultCh = FMCLRButton.FmcFunc.Set_Runway)

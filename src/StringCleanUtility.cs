@@ -9,7 +9,7 @@ public class StringCleanUtility
             return input;
 
         // Remove leading and trailing whitespace and all zero-width spaces
-        string cleanedString = input.Trim().Replace("\u200B", "");
+        string cleanedString = input.Replace("\u200B", "").Trim();
 
         return cleanedString;
     }

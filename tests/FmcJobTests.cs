@@ -175,8 +175,13 @@ public class FmcJobTests : FreshSession
         Assert.Equal(80, GlobalFlightData.Instance._COST_INDEX);
         Assert.Equal("80", db.PullData(FMCLRButton.FmcFunc.Set_CostIndex));
         Assert.Equal("", Scratchpad);
-        Enter("SVA123", "L3");
+        FMCProcessedInformation processed = null;
+        System.Action<FMCProcessedInformation> listener = info => processed = info;
+        FMCInputProcessor.OnDataProcessComplete += listener;
+        try { Enter("SVA123", "L3"); }
+        finally { FMCInputProcessor.OnDataProcessComplete -= listener; }
         Assert.Equal("SVA123", GlobalFlightData.Instance._flightplanProfile._flightNumber);
+        Assert.Equal(new[] { "SVA" }, processed.GetGroupByDataType(FMCInputProcessor.FMCDataType.NavAid).GetAllStringsFromAllFragments());
         Enter("35", "R6");
         Assert.Equal("35", Line(Side.R6));
 
@@ -211,7 +216,13 @@ public class FmcJobTests : FreshSession
         PoweredUp();
         var plan = GlobalFlightData.Instance._flightplanProfile;
         player.Run("click INIT");
-        Enter("OEJN/OERK", "R1");
+        var log = new System.IO.StringWriter();
+        var error = System.Console.Error;
+        System.Console.SetError(log);
+        try { Enter("OEJN/OERK", "R1"); }
+        finally { System.Console.SetError(error); }
+        Assert.Single(log.ToString().Split("Input cache full").Skip(1));
+        Assert.Contains(" OEJN from channel: Set_Departure_Arrival\n OERK from channel: Set_Departure_Arrival", log.ToString());
         Assert.Equal(("OEJN", "OERK"), (plan._departureAirport, plan._arrivalAirport));
         Assert.Equal("OEJN/OERK", Line(Side.R1));
         Assert.Equal(new[] { "OEJN", "OERK" },
@@ -245,6 +256,15 @@ public class FmcJobTests : FreshSession
         Assert.Equal("34R", Line(Side.L1));
         Assert.Equal("34R", GlobalFlightData.Instance._flightplanProfile._departureRunway);
         Assert.Equal("", Scratchpad);
+
+        player.Run("click INIT");
+        Enter("OEDF/OERK", "R1");
+        player.Run("click F-PLN");
+        var found = new System.Collections.Generic.List<FMCQueryResult>();
+        AirportsDB.OnFMCQuerySuccess += found.Add;
+        try { Enter("34R", "L1"); }
+        finally { AirportsDB.OnFMCQuerySuccess -= found.Add; }
+        Assert.Equal("OEDF", ((RunwayJS)Assert.Single(Assert.Single(found)._JSdataset)).airport_ident);
     }
 
     [Fact]
