@@ -216,13 +216,9 @@ public class FmcJobTests : FreshSession
         PoweredUp();
         var plan = GlobalFlightData.Instance._flightplanProfile;
         player.Run("click INIT");
-        var log = new System.IO.StringWriter();
-        var error = System.Console.Error;
-        System.Console.SetError(log);
-        try { Enter("OEJN/OERK", "R1"); }
-        finally { System.Console.SetError(error); }
-        Assert.Single(log.ToString().Split("Input cache full").Skip(1));
-        Assert.Contains(" OEJN from channel: Set_Departure_Arrival\n OERK from channel: Set_Departure_Arrival", log.ToString());
+        string log = Logged(() => Enter("OEJN/OERK", "R1"));
+        Assert.Single(log.Split("Input cache full").Skip(1));
+        Assert.Contains(" OEJN from channel: Set_Departure_Arrival\n OERK from channel: Set_Departure_Arrival", log);
         Assert.Equal(("OEJN", "OERK"), (plan._departureAirport, plan._arrivalAirport));
         Assert.Equal("OEJN/OERK", Line(Side.R1));
         Assert.Equal(new[] { "OEJN", "OERK" },

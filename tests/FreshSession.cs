@@ -15,4 +15,15 @@ public abstract class FreshSession
             typeof(FMCStarter).GetField(flag, BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, false);
         FMCInputManager.keyboardInputActive = false;
     }
+
+    /// <summary>Runs the action and returns what it logged (the stand-in logs to standard error).</summary>
+    protected static string Logged(System.Action action)
+    {
+        var log = new System.IO.StringWriter();
+        var error = System.Console.Error;
+        System.Console.SetError(log);
+        try { action(); }
+        finally { System.Console.SetError(error); }
+        return log.ToString();
+    }
 }

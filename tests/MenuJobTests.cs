@@ -1,5 +1,3 @@
-using System;
-using System.IO;
 using System.Linq;
 using UnityEngine;
 using UnityEngine.UI;
@@ -101,12 +99,7 @@ public class MenuJobTests : FreshSession
         player.Run("wait 1");
         var kept = Player.Find("Persistent");
 
-        var log = new StringWriter();
-        var error = Console.Error;
-        Console.SetError(log);
-        try { player.Run("click ABOUT US"); }
-        finally { Console.SetError(error); }
-        Assert.Contains("https://www.brinero.example", log.ToString());
+        Assert.Contains("https://www.brinero.example", Logged(() => player.Run("click ABOUT US")));
 
         Assert.Contains("[Splash] Loading Text:", player.Run("click START FMC"));
         Assert.Equal("FMC", UnityEngine.SceneManagement.SceneManager.activeSceneName);
