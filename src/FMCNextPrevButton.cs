@@ -44,7 +44,7 @@ public class FMCNextPrevButton : FMCButton
                     break;
             }
 
-            if (btnSubpage != null) FMCController.Instance.LoadFMCPage(btnSubpage);
+            FMCController.Instance.LoadFMCPage(btnSubpage);
         }
     }
 }
