@@ -14,7 +14,7 @@ public class AirportSearchUI : UIButton, IFMCFunctional, IFMCQuerier
     [SerializeField]
     private float windowLerpSpeed = 10f;
 
-    private AirportJSON _Q;
+    private AirportJSON _foundAirport;
     
     private bool initializedBySearch = false;
     private bool updateReady = false;
@@ -81,12 +81,12 @@ public class AirportSearchUI : UIButton, IFMCFunctional, IFMCQuerier
     protected virtual void UpdateAirport()
     {
         // https://ourairports.com/help/data-dictionary.html#airports
-        // the structure of _Q follows this database structure (json format)
+        // the structure of _foundAirport follows this database structure (json format)
         
-        _airportName_ICAO_IATA_Size.text = _Q.name + " \t [" + _Q.ident + "/" + _Q.iata_code + "] ";
+        _airportName_ICAO_IATA_Size.text = _foundAirport.name + " \t [" + _foundAirport.ident + "/" + _foundAirport.iata_code + "] ";
         // Fields are strings, so they are joined as stored, with no number formatting.
-        _airportElev_Lat_Long.text = _Q.elevation_ft + "ft. \t Lat/Long: (" + _Q.latitude_deg + "," + _Q.longitude_deg + ").";
-        _airportCont_Country_Region.text = _Q.continent + " \t " + _Q.iso_country + " \t " + _Q.iso_region;
+        _airportElev_Lat_Long.text = _foundAirport.elevation_ft + "ft. \t Lat/Long: (" + _foundAirport.latitude_deg + "," + _foundAirport.longitude_deg + ").";
+        _airportCont_Country_Region.text = _foundAirport.continent + " \t " + _foundAirport.iso_country + " \t " + _foundAirport.iso_region;
         
         // Cleared after writing, so the labels are set once per result.
         updateReady = false;
@@ -95,7 +95,7 @@ public class AirportSearchUI : UIButton, IFMCFunctional, IFMCQuerier
     protected virtual void OnAirportQueryFind(AirportJSON apt)
     {
         // Only a reference is stored; the labels update on the next Update.
-        _Q = apt;
+        _foundAirport = apt;
         updateReady = true;
         // Stays set, so the slide continues for every later frame.
         initializedBySearch = true;

@@ -27,14 +27,14 @@ public class FMCClearButton : MonoBehaviour, IFMCFunctional
         if (Input.GetKeyDown(KeyCode.Backspace) && FMCInputManager.keyboardInputActive)
         {
             string str = FMCController.Instance.GetFMCRenderer().GetKeypadText();
-            string sbmt = "";
+            string shortened = "";
             // Copies every character except the last, which removes one character. An empty string
             // stays empty.
             for (int c = 0; c < str.Length - 1; c++)
             {
-                sbmt += str[c];
+                shortened += str[c];
             }
-            FMCController.Instance.GetFMCRenderer().SetKeypad(sbmt);
+            FMCController.Instance.GetFMCRenderer().SetKeypad(shortened);
         }
     }
 
@@ -50,12 +50,12 @@ public class FMCClearButton : MonoBehaviour, IFMCFunctional
             if (FMCController.Instance.GetFMCRenderer().GetKeypadText() != "")
             {
                 string str = FMCController.Instance.GetFMCRenderer().GetKeypadText();
-                string sbmt = "";
+                string shortened = "";
                 for (int c = 0; c < str.Length - 1; c++)
                 {
-                    sbmt += str[c];
+                    shortened += str[c];
                 }
-                FMCController.Instance.GetFMCRenderer().SetKeypad(sbmt);
+                FMCController.Instance.GetFMCRenderer().SetKeypad(shortened);
             }
             else
             {

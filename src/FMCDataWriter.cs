@@ -165,11 +165,11 @@ public class FMCDataWriter : MonoBehaviour, IFMCQuerier
 
                 // Replies go to FMCFlightplan.instance, whose success handler routes on the
                 // Set_Runway channel carried in these settings.
-                FMCQueryRequest fmcQueryResult = new FMCQueryRequest(targetQuerier,
+                FMCQueryRequest fmcQueryRequest = new FMCQueryRequest(targetQuerier,
                     FMCQuerySettings.GetDepRunwayVerifySettings(FMCLRButton.FmcFunc.Set_Runway),
                     new string[] { rwyStr });
                 Debug.Log($"Runway verification request sent for: " + rwyStr);
-                AirportsDB.Instance.VerifyData(fmcQueryResult);
+                AirportsDB.Instance.VerifyData(fmcQueryRequest);
                 break;
             case FMCLRButton.FmcFunc.Set_DEP_SID:
                 string depSid = FMCScreenRenderer.Instance.GetKeypadText();

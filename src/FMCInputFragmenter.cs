@@ -59,7 +59,7 @@ public class FMCInputFragmenter
                 fragment.regexExtractedFrom = unseparatedRegex;
                 fragment.dataChannel = rdrDataChannel;
                 fragment._reader = _reader;
-                fragment.corresponingLRButton = _reader.GetCorrespondingFMCLRButton();
+                fragment.correspondingLRButton = _reader.GetCorrespondingFMCLRButton();
                 // The previous display text is kept so a failed validation can restore it.
                 fragment.previousInput = _reader.GetSubText();
                 fragment.FMCScreenUIElement = FMCScreenRenderer.GetUIReader(rdrDataChannel);
@@ -70,7 +70,7 @@ public class FMCInputFragmenter
                       " \n Separated by: \n " + fragment.regexUsedToExtract +
                       " \n Channel: \n" + $"{fragment.dataChannel.ToString()} \n Reader: \n" +
                       fragment._reader.GetMainText() +
-                      " \n LR Side: \n" + fragment.corresponingLRButton.fMCLRSide.ToString() +
+                      " \n LR Side: \n" + fragment.correspondingLRButton.fMCLRSide.ToString() +
                       " \n FMC Page: \n" + FMCController.Instance.GetCurrentPage().GetPageTitle() +
                       " \n Page CAT: \n" + $"{FMCController.Instance.GetCurrentPage().GetFMCPageCategory()}");
 
@@ -106,7 +106,7 @@ public sealed class FMCExtractionFragment
     public string originalRegex = "";
     public FMCPage loadedFMCPage = null;
     public FMCScreenUIElement _reader = null;
-    public FMCLRButton corresponingLRButton = null;
+    public FMCLRButton correspondingLRButton = null;
     public FMCScreenUIElement FMCScreenUIElement = null;
     public string previousInput = "";
 

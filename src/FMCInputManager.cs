@@ -24,7 +24,7 @@ public class FMCInputManager : MonoBehaviour
     /// </summary>
     public static bool lockButtons = false;
     /// <summary>
-    /// Set to true to use keblvobzrd input instead of clicking the number key buttons.
+    /// Set to true to use keyboard input instead of clicking the number key buttons.
     /// </summary>
     public static bool keyboardInputActive = false;
 

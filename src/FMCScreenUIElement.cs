@@ -188,10 +188,10 @@ public class FMCScreenUIElement : MonoBehaviour
         }
         else
         {
-            var fOut = GetCorrespondingFMCSaveElement();
-            if (fOut != null)
+            var saveElement = GetCorrespondingFMCSaveElement();
+            if (saveElement != null)
             {
-                SetSubText(fOut.resetValue);
+                SetSubText(saveElement.resetValue);
             }
             else
                 SetSubText(FMCScreenRenderer.Instance.GetFMCEmptyLRString());

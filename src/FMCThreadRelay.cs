@@ -170,7 +170,7 @@ public class FMCThreadRelay : MonoBehaviour
         {
             // Works on a copy so entries can be removed from the real dictionary after the scan.
             Dictionary<Thread, Action> searched = new Dictionary<Thread, Action>();
-            List<KeyValuePair<Thread, Action>> tbr = new List<KeyValuePair<Thread, Action>>();
+            List<KeyValuePair<Thread, Action>> toRemove = new List<KeyValuePair<Thread, Action>>();
 
             lock (_enlistedThreads)
             {
@@ -195,7 +195,7 @@ public class FMCThreadRelay : MonoBehaviour
                 {
                     case ThreadState.Stopped:
                         lock (_pendingActions_mainThread) _pendingActions_mainThread.Add(finishAction);
-                        tbr.Add(entry);
+                        toRemove.Add(entry);
                         Debug.Log("Thread [" + entry.Key.Name + "] has concluded, finish action has been queued.");
                         break;
                     
@@ -209,13 +209,13 @@ public class FMCThreadRelay : MonoBehaviour
                     // An aborted thread is dropped without queuing its finish action.
                     case ThreadState.Aborted:
                         Debug.Log("A monitored thread has been found as aborted, removing the thread with no finished-action call...");
-                        tbr.Add(entry);
+                        toRemove.Add(entry);
                         break;
                 }
             }
 
             lock (_enlistedThreads)
-            foreach (KeyValuePair<Thread, Action> e in tbr)
+            foreach (KeyValuePair<Thread, Action> e in toRemove)
             {
                 bool found = _enlistedThreads.ContainsKey(e.Key);
                 if (found)
