@@ -91,8 +91,7 @@ public class AirportsDB : MonoBehaviour, IFMCQuerier
 
         try
         {
-            string jsonContent = File.ReadAllText(filePath);
-            return jsonContent;
+            return File.ReadAllText(filePath);
         }
         catch (Exception e)
         {
@@ -276,15 +275,11 @@ public class AirportsDB : MonoBehaviour, IFMCQuerier
                 List<AirportJSON> queryResults = new List<AirportJSON>();
                 // Each typed code keeps its own slot, so the results come in the order typed.
                 AirportJSON[] typedOrder = new AirportJSON[_strings.Length];
-                // CACHE HISTORY
-                List<AirportJSON> SearchHistory = _airportsSearchHistory;
-                // WORLD
-                List<AirportJSON> worldAirports = _worldAirports;
                 List<AirportJSON> airports = new List<AirportJSON>();
                 // History comes first, so a code found earlier is matched again before the world
                 // list is scanned; the history grows with every match and is never trimmed.
-                airports.AddRange(SearchHistory); // Add history first to check them faster
-                airports.AddRange(worldAirports);
+                airports.AddRange(_airportsSearchHistory); // Add history first to check them faster
+                airports.AddRange(_worldAirports);
 
                 AirportJSON skipped = null;
                 for (int ap = 0; ap <= airports.Count - 1; ap++)
@@ -358,7 +353,6 @@ public class AirportsDB : MonoBehaviour, IFMCQuerier
                 {
                     if (_queryFinished) break;
                     if (runways[r] == null) continue;
-                    string currentQueredAP = runways[r].airport_ident;
                     string currentQueriedRWY = runways[r].he_ident;
                     for (int i = 0; i <= _strings.Length -1; i++) // user/system query strings.
                     {

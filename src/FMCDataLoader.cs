@@ -82,8 +82,6 @@ public class FMCDataLoader : MonoBehaviour
             FMCScreenRenderer.Instance.ClearKeypad();
         }
 
-        FMCPage cachedPrevPage = FMCController.Instance.GetCurrentPage();
-
         FMCController.Instance.GetFMCRenderer().GetPageTitleText().text = p.GetPageTitle();
 
         FMCController.Instance.GetPageManager()._LoadFMCPage(FMCController.Instance.GetFMCRenderer(), p);

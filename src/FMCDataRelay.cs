@@ -19,9 +19,7 @@ public class FMCDataRelay : MonoBehaviour
         // Needs a current page; with none, p is null and this throws.
         FMCLRButton.FmcFunc fmcfunc = p.GetFMCDataChannel(LRID);
 
-        FMCDataElement element = instance.GetSelectedFMCDatabase().PullDataSave(fmcfunc);
-
-        return element;
+        return instance.GetSelectedFMCDatabase().PullDataSave(fmcfunc);
     }
     #endregion
 

@@ -240,8 +240,6 @@ public class FMCDualValidation : MonoBehaviour, IFMCDataValidator
                     {
                         Debug.LogError("Dual validator: " + theInput + " verification failure");
                         restart = true;
-                        var entry = lastSubmissionPendingProcess.fMCProcessedinputGroups[0].processedInputs[0]._ProcessedFragment.previousInput;
-                        var channel = lastSubmissionPendingProcess.fMCProcessedinputGroups[0].processedInputs[0]._ProcessedFragment.correspondingLRButton;
                         var entriesOfPreviousInputChannel = lastSubmissionPendingProcess.fMCProcessedinputGroups[0].processedInputs[0]._ProcessedFragment.FMCScreenUIElement.subInputHistory.ToArray();
                         // Restores the entry shown before this submission; this needs at least two
                         // history entries, otherwise the index is out of range.

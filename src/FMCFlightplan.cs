@@ -70,7 +70,7 @@ public class FMCFlightplan : MonoBehaviour, IFMCQuerier
             {
                 // Expects departure at index 0 and arrival at index 1; fewer than two results make
                 // the access throw.
-                AirportJSON[] ap = (object)result._JSdataset as AirportJSON[];
+                AirportJSON[] ap = result._JSdataset as AirportJSON[];
                 GlobalFlightData.Instance._flightplanProfile._departureAirport = ap[0].ident;
                 GlobalFlightData.Instance._flightplanProfile._arrivalAirport = ap[1].ident;
                 Debug.Log("DEPARTURE --> " + GlobalFlightData.Instance._flightplanProfile._departureAirport +

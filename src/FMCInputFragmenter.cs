@@ -83,9 +83,7 @@ public class FMCInputFragmenter
         // no matches nothing is raised.
         if (_fragments.Count > 0)
         {
-            List<FMCExtractionFragment> fragmentCache = new List<FMCExtractionFragment>();
-            fragmentCache.AddRange(_fragments);
-            OnFMCInputExtractionComplete?.Invoke(fragmentCache.ToArray());
+            OnFMCInputExtractionComplete?.Invoke(_fragments.ToArray());
         }
         _fragments.Clear();
     }

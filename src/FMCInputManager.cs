@@ -151,10 +151,7 @@ public class FMCInputManager : MonoBehaviour
         else
         {
             /* Finally choose a suitable regular expression and run it against incoming data */
-            var x = Regex.Match(keypadCache.ToUpper(), _channelRegex);
-            var result = x.Success;
-
-            if (result)
+            if (Regex.Match(keypadCache.ToUpper(), _channelRegex).Success)
             {
                 /* Check if incoming data that has been processed can be broken up
                    and is actually useful to the page / the sys in general */

@@ -52,9 +52,7 @@ public class FMCInputProcessor : MonoBehaviour
 
         foreach (var frag in _frags)
         {
-            FMCRegexToTypeTable[] regexDataTypes = FMCRegex.GetSeparationExpressionsTable;
-
-            foreach (var item in regexDataTypes)
+            foreach (var item in FMCRegex.GetSeparationExpressionsTable)
             {
                 // Ensures that matches are absolute and perfect and thus do not cause any problems.
                 string w_regex = "^" + item.regex + "$";
@@ -218,10 +216,7 @@ public sealed class FMCProcessedInformation
 
     public FMCScreenUIElement GetFMCReader()
     {
-        FmcFunc channel = GetFMCChannel();
-        FMCScreenUIElement reader = FMCScreenRenderer.GetUIReader(channel);
-
-        return reader;
+        return FMCScreenRenderer.GetUIReader(GetFMCChannel());
     }
 
     /// <summary>

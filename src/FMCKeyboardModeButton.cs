@@ -32,8 +32,7 @@ public class FMCKeyboardModeButton : MonoBehaviour, IFMCFunctional
         if (FMCInputManager.keyboardInputActive)
         {
             /* Return early if a mouse button is pressed whilst in keyboard mode */
-            bool _return = (Input.GetKeyDown(KeyCode.Mouse0) || Input.GetKeyDown(KeyCode.Mouse1));
-            if (_return)
+            if (Input.GetKeyDown(KeyCode.Mouse0) || Input.GetKeyDown(KeyCode.Mouse1))
             {
                 return;
             }

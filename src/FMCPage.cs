@@ -365,10 +365,7 @@ public class FMCPage : ScriptableObject
     /// </summary>
     private char GetLRSideLetter(FMCLRButton.FMCLRSide LRID)
     {
-        var LRString = LRID.ToString();
-        LRString = LRString.ToUpper();
-        char LR_ID_Letter = LRString[0];
-        return LR_ID_Letter;
+        return LRID.ToString().ToUpper()[0];
     }
 
 }

@@ -83,7 +83,6 @@ public class FMCPageManager : MonoBehaviour
 
             SetReadersTextSettingsFromPage(cp);
 
-            char[] mText = Reader.GetMainText().ToCharArray();
             if (Reader.GetIsNested())
             {
                 Reader.SetEmptySubText();
@@ -140,7 +139,6 @@ public class FMCPageManager : MonoBehaviour
             reader.SetReaderFromPage();
             SetReadersTextSettingsFromPage(_FMCpage);
 
-            char[] mText = reader.GetMainText().ToCharArray();
             // A nested line, whose title starts with '<' or ends with '>', gets an empty sub text.
             // Other lines are reloaded from the page.
             if (reader.GetIsNested()) // Nested:

@@ -52,11 +52,10 @@ public class FMCRegex : MonoBehaviour
     }
     public bool CheckValidRead(string test, FMCLRButton.FmcFunc _channel)
     {
-        var regEx = GetChannelRegex(_channel); ;
+        var regEx = GetChannelRegex(_channel);
         // Match is not anchored, so a pattern without ^ and $ passes any input that contains a
         // match. A channel with no pattern fails the read.
-        bool v = regEx != null && Regex.Match(test, regEx).Success;
-        return v;
+        return regEx != null && Regex.Match(test, regEx).Success;
     }
     private void Awake()
     {

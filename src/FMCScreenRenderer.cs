@@ -67,7 +67,7 @@ public class FMCScreenRenderer : MonoBehaviour
         {
             foreach (FMCScreenUIElement child in buttonUIReaders)
             {
-                if (child.GetUIReaderDataChannel() != _chnl) continue; ;
+                if (child.GetUIReaderDataChannel() != _chnl) continue;
 
                 return child;
 
@@ -78,16 +78,12 @@ public class FMCScreenRenderer : MonoBehaviour
 
     public FMCLRButton.FmcFunc GetUIReaderDataChannel(FMCLRButton.FMCLRSide LRID)
     {
-        FMCPage theFMCPage = FMCController.Instance.GetCurrentPage();
-
-        return theFMCPage.GetFMCDataChannel(LRID);
+        return FMCController.Instance.GetCurrentPage().GetFMCDataChannel(LRID);
     }
 
     public string GetUIReaderRegularExpression(FMCScreenUIElement _reader)
     {
-        var _thisChannel = GetUIReaderDataChannel(_reader.ButtonLRSide);
-        var regEx = FMCRegex.instance.GetChannelRegex(_thisChannel);
-        return regEx;
+        return FMCRegex.instance.GetChannelRegex(GetUIReaderDataChannel(_reader.ButtonLRSide));
     }
 
     public FMCScreenUIElement[] GetButtonUIReaders()
@@ -231,11 +227,8 @@ public class FMCScreenRenderer : MonoBehaviour
 
     public void AddScreenBrightness01(float brt)
     {
-        var f = this._canvasGroup.alpha;
-        f += brt;
         // Keeps the brightness within 0..1. SetScreenBrightness01 does not clamp.
-        f = Mathf.Clamp01(f);
-        this._canvasGroup.alpha = f;
+        this._canvasGroup.alpha = Mathf.Clamp01(this._canvasGroup.alpha + brt);
     }
     private void Awake()
     {

@@ -204,7 +204,6 @@ public class FMCScreenUIElement : MonoBehaviour
     /// </summary>
     public bool ApplySavedValue()
     {
-        bool _output;
         bool _saveFound = HasSaveElement();
 
         bool _hasDifferentValue = false;
@@ -222,8 +221,7 @@ public class FMCScreenUIElement : MonoBehaviour
             if (_hasDifferentValue == true) SetSubText(save.dataValue);
         }
 
-        _output = _saveFound && _hasDifferentValue;
-        return _output;
+        return _saveFound && _hasDifferentValue;
     }
 
     public bool GetIsNested()

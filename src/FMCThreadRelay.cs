@@ -217,8 +217,7 @@ public class FMCThreadRelay : MonoBehaviour
             lock (_enlistedThreads)
             foreach (KeyValuePair<Thread, Action> e in toRemove)
             {
-                bool found = _enlistedThreads.ContainsKey(e.Key);
-                if (found)
+                if (_enlistedThreads.ContainsKey(e.Key))
                 {
                     _enlistedThreads.Remove(e.Key);
                     // Only the last cleaned name in a pass is kept for the debug log.

@@ -9,8 +9,6 @@ public class StringCleanUtility
             return input;
 
         // Remove leading and trailing whitespace and all zero-width spaces
-        string cleanedString = input.Replace("\u200B", "").Trim();
-
-        return cleanedString;
+        return input.Replace("\u200B", "").Trim();
     }
 }

@@ -32,9 +32,7 @@ public class Sun : MonoBehaviour
 
     private void RandomizeEuler()
     {
-        float rand = Random.Range(0f, 360f);
-        Vector3 euler = Vector3.right * rand;
-        transform.eulerAngles = euler;
+        transform.eulerAngles = Vector3.right * Random.Range(0f, 360f);
     }
 
     private void AnnounceRotation()

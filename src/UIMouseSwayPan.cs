@@ -62,9 +62,7 @@ public class UIMouseSwayPan : MonoBehaviour
         // the cursor; the ratio is not clamped past 1.
         float x = mouseToCenterVector().normalized.y * Mathf.Abs(mouseToCenterRatio()) * maxSwayPixels;
         float y = -mouseToCenterVector().normalized.x * Mathf.Abs(mouseToCenterRatio()) * maxSwayPixels;
-        Quaternion quat = Quaternion.Euler(x, y, 0f);
-
-        rectT.rotation = quat;
+        rectT.rotation = Quaternion.Euler(x, y, 0f);
 
 
     }

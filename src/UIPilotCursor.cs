@@ -50,8 +50,7 @@ public class UIPilotCursor : UIFollowMouse
 
     protected virtual void UpdateSpriteOnClick()
     {
-        bool clicked = Input.GetMouseButton(0);
-        _image.sprite = (clicked) ? _clickSprite : _hoverSprite;
+        _image.sprite = Input.GetMouseButton(0) ? _clickSprite : _hoverSprite;
     }
 
     protected override void TrackMouse()
