@@ -56,7 +56,7 @@ public class RuleTests : FreshSession
 
         for (int frame = 0; frame < 300 && ranOn == -1; frame++)
         {
-            Engine.Step(1f / 60f);
+            Engine.Step(Player.FrameTime);
             Thread.Sleep(10);
         }
         Assert.Equal(mainThread, ranOn);
