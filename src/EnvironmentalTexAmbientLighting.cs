@@ -73,14 +73,8 @@ public class EnvironmentalTexAmbientLighting : MonoBehaviour
         // The dot product of the sun's forward vector with the camera's down axis gives 1 when
         // they line up and -1 when opposed. inverter01 flips or scales that axis.
         float diff = Vector3.Dot(vec, -Camera.main.transform.up * inverter01);
-        Color c = defaultCol * diff;
-        c.a = 1;
-        float reverse = 1f - (diff > 0f ? diff : 0f);
-
         // A diff of 1 gives the day colour and a diff of zero or less the night colour (times
         // lerpRate, which Lerp clamps to 0..1).
-        Color lerped = Color.Lerp(GetColor("day"), GetColor("night"), lerpRate * (1f - Mathf.Clamp01(diff)));
-
-        SetAmbientColor(lerped);
+        SetAmbientColor(Color.Lerp(GetColor("day"), GetColor("night"), lerpRate * (1f - Mathf.Clamp01(diff))));
     }
 }

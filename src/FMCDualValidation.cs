@@ -235,8 +235,7 @@ public class FMCDualValidation : MonoBehaviour, IFMCDataValidator
                 {
                     string theInput = processedInput._inputString;
                     Debug.Log(DateTime.Now.ToString() + " -- Dual validator input: " + theInput + " --");
-                    bool validated = Regex.Match(theInput, GetValidationRegularExpressions(GetAwaitedInputIndex())).Success;
-                    if (!validated)
+                    if (!Regex.Match(theInput, GetValidationRegularExpressions(GetAwaitedInputIndex())).Success)
                     {
                         Debug.LogError("Dual validator: " + theInput + " verification failure");
                         restart = true;

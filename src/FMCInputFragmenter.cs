@@ -23,8 +23,6 @@ public class FMCInputFragmenter
     {
         FMCLRButton.FmcFunc rdrDataChannel = _reader.GetUIReaderDataChannel();
         string unseparatedRegex = FMCScreenRenderer.Instance.GetUIReaderRegularExpression(_reader);
-        /// match collection holder
-        List<MatchCollection> mcCollection = new List<MatchCollection>();
         /// UI screen's written input
         string uiInputString = FMCScreenRenderer.Instance.GetKeypadText().ToUpper();
 
@@ -76,7 +74,6 @@ public class FMCInputFragmenter
 
                 _fragments.Add(fragment);
             }
-            mcCollection.Add(matches);
         }
 
         // A copy is published so listeners keep their fragments after the buffer is cleared; with
