@@ -261,7 +261,7 @@ public class AirportsDB : MonoBehaviour, IFMCQuerier
         {
             // Trimming and removing zero-width spaces keeps pasted codes from failing the exact
             // comparison below.
-            _strings[i] = CleanString(_strings[i]);
+            _strings[i] = StringCleanUtility.CleanString(_strings[i]);
             _strings[i] = _strings[i].ToUpper();
         }
 
@@ -432,17 +432,6 @@ public class AirportsDB : MonoBehaviour, IFMCQuerier
         // OLD MULTITHREADING
         queryResultMultiThreadCache = result;
     }
-    /// <summary>
-    /// Null or empty input is returned as it is, so later steps still have to cope with an empty
-    /// string.
-    /// </summary>
-    private string CleanString(string input)
-    {
-        if (string.IsNullOrEmpty(input)) return input;
-
-        return input.Replace("\u200B", "").Trim(); // U+200B is a zero-width space
-    }
-
     /// <summary>
     /// Call from othe sub-systems to query for the input ICAO1/ICAO2 from main database.
     /// Set airports as either DEP or ARR according the switch in FMC Menu.
